@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Xml;
 using System.Web;
 using System.Diagnostics;
@@ -57,8 +58,7 @@ namespace Evmeria.ALTATECReporting.Core
 
                 if (ex.Data != null)
                 {
-
-                    ex.Data.CopyTo(SrlEx.Data, 0);
+                    SrlEx.Data = ex.Data.Cast<System.Collections.DictionaryEntry>().Select(entry => new ALTATECReporting.KeyValuePairOfObjectObject { Key = entry.Key, Value = entry.Value }).ToArray();
                 }
 
                 // Recurses once per level of the inner-exception chain.
