@@ -1,9 +1,11 @@
 // The stubs program: hosts the stand-in services on the addresses in its App.config until stopped.
 using System;
 using System.Configuration;
+using System.IO;
 using System.ServiceModel;
 using System.Threading;
 using Evmeria.ALTATECReporting.Core.ALTATECReporting;
+using Evmeria.API.ACS.ACSDataService;
 
 namespace Evmeria.Stubs
 {
@@ -21,6 +23,8 @@ namespace Evmeria.Stubs
         public static void Main()
         {
             Host(new ReportingService(), typeof(ALTATECReportingSoap), ConfigurationManager.AppSettings["ReportingAddress"]);
+            string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ConfigurationManager.AppSettings["AcsFolder"]);
+            Host(new AcsDataService(folder, ConfigurationManager.AppSettings["AcsSecret"]), typeof(IACSDataService), ConfigurationManager.AppSettings["AcsAddress"]);
             Thread.Sleep(Timeout.Infinite);
         }
     }

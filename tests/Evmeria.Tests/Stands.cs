@@ -3,6 +3,7 @@ using System.Linq;
 using System.ServiceModel;
 using System.ServiceModel.Configuration;
 using Evmeria.ALTATECReporting.Core.ALTATECReporting;
+using Evmeria.API.ACS.ACSDataService;
 using Evmeria.Stubs;
 
 namespace Evmeria.Tests
@@ -19,6 +20,11 @@ namespace Evmeria.Tests
         public static ServiceHost HostReporting(ReportingService service)
         {
             return Program.Host(service, typeof(ALTATECReportingSoap), Address("ALTATECReporting.ALTATECReportingSoap"));
+        }
+
+        public static ServiceHost HostAcs(string folder, string secret)
+        {
+            return Program.Host(new AcsDataService(folder, secret), typeof(IACSDataService), Address("ACSDataService.IACSDataService"));
         }
     }
 }
