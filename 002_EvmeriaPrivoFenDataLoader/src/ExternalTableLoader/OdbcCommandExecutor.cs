@@ -26,6 +26,7 @@ namespace Evmeria.PrivoFen.Data.Loader.ExternalTableLoader
         private static OdbcCommand m_Command;
         private static DataSet m_ReturnedDataset;
         private static OdbcParameter paramName;
+        private static readonly object m_QueueLock = new object();
         /// <summary>
         /// Read when the type initialises. A missing DatabaseEngine key makes ToString throw, which
         /// surfaces as a TypeInitializationException on first use of the class.
@@ -42,10 +43,10 @@ namespace Evmeria.PrivoFen.Data.Loader.ExternalTableLoader
                 if (m_Connection == null)
                 {
                     decrypted_Password = Decrypt(ConfigurationManager.AppSettings["PasswordString"]);
-                    // Built once. The ConnectionString setting must end with its own ";" because "
-                    // pwd=" is appended directly. For example, "DSN=x;uid=y;" becomes
-                    // "DSN=x;uid=y; pwd=...". Assigning Connection directly bypasses this.
-                    m_Connection = new OdbcConnection(ConfigurationManager.AppSettings["ConnectionString"] + " pwd=" + decrypted_Password);
+                    // Built once. The ConnectionString setting must end with its own ";" because
+                    // "pwd=" is appended directly. For example, "DSN=x;uid=y;" becomes
+                    // "DSN=x;uid=y;pwd=...". Assigning Connection directly bypasses this.
+                    m_Connection = new OdbcConnection(ConfigurationManager.AppSettings["ConnectionString"] + "pwd=" + decrypted_Password);
                 }
                 return m_Connection;
             }
@@ -532,7 +533,8 @@ namespace Evmeria.PrivoFen.Data.Loader.ExternalTableLoader
                 {
                     if (queueDelegate == null)
                     {
-                        queueDelegate = new System.Threading.WaitCallback((innerDb) => ExecuteSpWithParams(sp, (T)innerDb));
+                        // The queued calls share the one connection, so they run one at a time.
+                        queueDelegate = new System.Threading.WaitCallback((innerDb) => { lock (m_QueueLock) { ExecuteSpWithParams(sp, (T)innerDb); } });
                     }
 
                     // Each item is queued and the method returns before the items run, so true
