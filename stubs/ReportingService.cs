@@ -8,6 +8,7 @@ using Evmeria.ALTATECReporting.Core.ALTATECReporting;
 
 namespace Evmeria.Stubs
 {
+    // One instance serves every call, and WCF runs its calls one at a time.
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single)]
     public class ReportingService : ALTATECReportingSoap
     {
@@ -25,10 +26,7 @@ namespace Evmeria.Stubs
 
         private void Keep(string line)
         {
-            lock (Received)
-            {
-                Received.Add(line);
-            }
+            Received.Add(line);
             Console.WriteLine("reporting: " + line);
         }
 
@@ -166,10 +164,7 @@ namespace Evmeria.Stubs
         public LogErrorResponse LogError(LogErrorRequest request)
         {
             SerializableException exception = request.Body.exception;
-            lock (Errors)
-            {
-                Errors.Add(exception);
-            }
+            Errors.Add(exception);
             Keep("LogError " + Text(request.Body.source) + " " + (exception == null ? string.Empty : exception.Message));
             return new LogErrorResponse(new LogErrorResponseBody(true));
         }

@@ -16,10 +16,7 @@ namespace Evmeria.Tests
 
         public Db()
         {
-            foreach (string table in new[] { "EVENT", "PRESCRIPTION", "IMMUNISATION", "REFERRAL", "ORGANISATION", "LOCATION", "PERSON", "PATIENT", "ADDRESS", "CONTACT", "STAFF", "PERSON_ADDRESS", "PROBLEM", "PROBLEM_EVENT", "ENCOUNTER", "ENCOUNTER_EVENT", "PATIENT_CARER_DETAILS", "REGISTRATION_HISTORY" })
-            {
-                Scalar("TRUNCATE public.\"" + table + "\"");
-            }
+            Scalar("DO $$ DECLARE k record; BEGIN FOR k IN SELECT * FROM key_columns() LOOP EXECUTE format('TRUNCATE public.%I', k.table_name); END LOOP; END $$");
             Scalar("CREATE OR REPLACE FUNCTION test_add_contact(personid text, type text, value text, key text) RETURNS void AS "
                 + "'INSERT INTO public.\"CONTACT\" (\"PERSONID\", \"TYPE\", \"VALUE\", \"KEY\") VALUES ($1, $2, $3, $4)' LANGUAGE sql");
             Scalar("CREATE OR REPLACE FUNCTION test_delete_contacts(patid text) RETURNS void AS "
