@@ -99,13 +99,16 @@ namespace Evmeria.Tests
         public void MultiThreadedCallsAllReachTheDatabase()
         {
             var contacts = Enumerable.Range(1, 20).Select(i => Contact("MT", i.ToString())).ToList();
+            const string countAll = "SELECT COUNT(*) FROM public.\"CONTACT\"";
+            long before = Convert.ToInt64(OdbcCommandExecutor.ExecuteScalar(countAll));
 
             Assert.True(OdbcCommandExecutor.ExecuteSpWithParamsForCollectionOfTypesMultiThreaded("test_add_contact", contacts));
 
+            // The caller keeps using the executor while the queued calls run.
             var clock = Stopwatch.StartNew();
-            while ((Contacts("MT") < 20 || OdbcCommandExecutor.Connection.State != ConnectionState.Closed) && clock.Elapsed < TimeSpan.FromSeconds(60))
+            while (Convert.ToInt64(OdbcCommandExecutor.ExecuteScalar(countAll)) < before + 20 && clock.Elapsed < TimeSpan.FromSeconds(60))
             {
-                Thread.Sleep(100);
+                Thread.Sleep(10);
             }
             Assert.Equal(20, Contacts("MT"));
         }

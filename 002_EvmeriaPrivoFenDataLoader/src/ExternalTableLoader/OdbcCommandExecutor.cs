@@ -9,12 +9,14 @@ using System.Collections.Generic;
 using Evmeria.PrivoFen.Logging;
 using System.Collections;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 
 namespace Evmeria.PrivoFen.Data.Loader.ExternalTableLoader
 {
     /// <summary>
     /// All methods share one static Connection and Command. Each call opens the connection and
-    /// closes it again, and OdbcConnection.Open throws if the connection is already open.
+    /// closes it again, and OdbcConnection.Open throws if the connection is already open, so the
+    /// methods that open it run one call at a time, whichever thread calls them.
     /// </summary>
     public static class OdbcCommandExecutor
     {
@@ -26,7 +28,6 @@ namespace Evmeria.PrivoFen.Data.Loader.ExternalTableLoader
         private static OdbcCommand m_Command;
         private static DataSet m_ReturnedDataset;
         private static OdbcParameter paramName;
-        private static readonly object m_QueueLock = new object();
         /// <summary>
         /// Read when the type initialises. A missing DatabaseEngine key makes ToString throw, which
         /// surfaces as a TypeInitializationException on first use of the class.
@@ -83,6 +84,7 @@ namespace Evmeria.PrivoFen.Data.Loader.ExternalTableLoader
         #endregion
 
         #region Public methods
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public static void ExecuteNonQuery(String sql)
         {
             try
@@ -166,6 +168,7 @@ namespace Evmeria.PrivoFen.Data.Loader.ExternalTableLoader
         /// END. Other engines receive the SQL unchanged between newlines. Errors are logged and
         /// reported as false, never thrown.
         /// </summary>
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public static bool ExecuteBlock(String sql)
         {
             try
@@ -214,6 +217,7 @@ namespace Evmeria.PrivoFen.Data.Loader.ExternalTableLoader
             }
         }
 
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public static DataSet ExecuteQuery(String sql)
         {
             try
@@ -240,6 +244,7 @@ namespace Evmeria.PrivoFen.Data.Loader.ExternalTableLoader
             return ReturnedDataset;
         }
 
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public static Object ExecuteScalar(String sql)
         {
             try
@@ -264,6 +269,7 @@ namespace Evmeria.PrivoFen.Data.Loader.ExternalTableLoader
             }
         }
 
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public static void FB_ExecuteDeletePatientSP(string sp, string parameter)
         {
 
@@ -306,6 +312,7 @@ namespace Evmeria.PrivoFen.Data.Loader.ExternalTableLoader
         /// patient exists. If the count exceeds Int32, for example 3000000000, TryParse fails, the
         /// count becomes 0 and nothing is deleted.
         /// </summary>
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public static void PG_ExecuteDeletePatientSP(string patID)
         {
 
@@ -410,6 +417,7 @@ namespace Evmeria.PrivoFen.Data.Loader.ExternalTableLoader
 
         }
 
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public static bool ExecuteSpWithParams<T>(string sp, T dbObject)
         {
             OdbcConnection connection = Connection;
@@ -533,8 +541,7 @@ namespace Evmeria.PrivoFen.Data.Loader.ExternalTableLoader
                 {
                     if (queueDelegate == null)
                     {
-                        // The queued calls share the one connection, so they run one at a time.
-                        queueDelegate = new System.Threading.WaitCallback((innerDb) => { lock (m_QueueLock) { ExecuteSpWithParams(sp, (T)innerDb); } });
+                        queueDelegate = new System.Threading.WaitCallback((innerDb) => ExecuteSpWithParams(sp, (T)innerDb));
                     }
 
                     // Each item is queued and the method returns before the items run, so true
@@ -559,6 +566,7 @@ namespace Evmeria.PrivoFen.Data.Loader.ExternalTableLoader
 
         }
 
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public static void ExecuteNonParameterSP(string spName)
         {
             try
