@@ -20,7 +20,7 @@ namespace Evmeria.Tests
 
         public void Dispose()
         {
-            Host.Close();
+            Host.Abort();
         }
     }
 
