@@ -8,8 +8,13 @@ if ! command -v pg_ctlcluster >/dev/null 2>&1 || ! odbcinst -q -d -n "PostgreSQL
   apt-get update -qq
   apt-get install -y -qq postgresql unixodbc odbc-postgresql >/dev/null
 fi
-version=$(pg_lsclusters -h | awk 'NR == 1 { print $1 }')
-pg_ctlcluster "$version" main status >/dev/null 2>&1 || pg_ctlcluster "$version" main start
+read -r version status datadir < <(pg_lsclusters -h | awk 'NR == 1 { print $1, $4, $6 }')
+if [ "$status" != online ]; then
+  # A machine booted from a copy of another keeps the lock files of a server that no longer runs,
+  # and their pids may now belong to other processes: pg_ctl's status and the server both trust them.
+  rm -f "$datadir/postmaster.pid" /var/run/postgresql/.s.PGSQL.*
+  pg_ctlcluster "$version" main start
+fi
 as_postgres() { runuser -u postgres -- psql -v ON_ERROR_STOP=1 -q "$@"; }
 as_postgres -c "DO \$\$ BEGIN IF NOT EXISTS (SELECT FROM pg_roles WHERE rolname = 'evmeria') THEN CREATE ROLE evmeria LOGIN; END IF; END \$\$;"
 # The password that PasswordString holds, encrypted, in the App.config files.
