@@ -103,7 +103,7 @@ namespace Evmeria.Tests
         [Fact]
         public void LogErrorThrowsWhileTheServiceIsDown()
         {
-            host.Host.Close();
+            host.Host.Abort();
             try
             {
                 Assert.ThrowsAny<CommunicationException>(() => WebServiceAccess.LogError(new Exception("x"), "DOWN"));
