@@ -25,7 +25,16 @@ namespace Evmeria.API.ACS
                     Logger.LogInfo(ToString(), "Requesting next file for practice: " + practiceCode);
 
                     var client = new ACSDataServiceClient();
-                    result = client.GetNextFileData(practiceCode, secret);
+                    try
+                    {
+                        result = client.GetNextFileData(practiceCode, secret);
+                        client.Close();
+                    }
+                    catch
+                    {
+                        client.Abort();
+                        throw;
+                    }
 
                     hasErrored = true;
                 }
@@ -61,7 +70,16 @@ namespace Evmeria.API.ACS
             {
 
                 var client = new ACSDataServiceClient();
-                result = client.Success(practiceCode, secret, file);
+                try
+                {
+                    result = client.Success(practiceCode, secret, file);
+                    client.Close();
+                }
+                catch
+                {
+                    client.Abort();
+                    throw;
+                }
 
                 hasErrored = true;
             }
@@ -80,7 +98,17 @@ namespace Evmeria.API.ACS
             while (!hasErrored)
             {
                 var client = new ACSDataServiceClient();
-                return client.Failure(practiceCode, secret, file);
+                try
+                {
+                    result = client.Failure(practiceCode, secret, file);
+                    client.Close();
+                    return result;
+                }
+                catch
+                {
+                    client.Abort();
+                    throw;
+                }
             }
 
             return result;
