@@ -72,10 +72,10 @@ namespace Evmeria.PrivoFen.Data.Loader.Loader.ExternalTableLoader
                 {
                     return new string[0];
                 }
-                // Entries are split on commas and not trimmed. For example, "EXT_A, EXT_B" gives "
-                // EXT_B", and that string is then used as a configuration key. A trailing comma
-                // adds an empty entry.
-                return Tables.Split(new char[] { ',' });
+                // Entries are split on commas and trimmed, and empty entries are dropped. For
+                // example, "EXT_A, EXT_B," gives "EXT_A" and "EXT_B", each then used as a
+                // configuration key.
+                return Tables.Split(new char[] { ',' }).Select(table => table.Trim()).Where(table => table != string.Empty).ToArray();
             }
         }
 
@@ -85,18 +85,22 @@ namespace Evmeria.PrivoFen.Data.Loader.Loader.ExternalTableLoader
 
         /// <summary>
         /// The order matters because indexes are disabled before the bulk insert and enabled after
-        /// it. There is no finally block, so if any step throws, EnableIndex is skipped and indexes
-        /// stay disabled until ENABLE_INDEX is run.
+        /// it. EnableIndex runs in a finally block, so the indexes are back even when a step
+        /// throws.
         /// </summary>
         public void Load()
         {
             DisableIndex();
+            try
+            {
+                CreateTables();
 
-            CreateTables();
-
-            LoadFromExternalTables();
-
-            EnableIndex();
+                LoadFromExternalTables();
+            }
+            finally
+            {
+                EnableIndex();
+            }
         }
 
         private void LoadFromExternalTables()
