@@ -144,6 +144,16 @@ namespace Evmeria.Tests
                 string count = "SELECT COUNT(*) FROM public.\"" + table.Key + "\" WHERE \"" + table.Value + "\" = ?";
                 Assert.Equal(new[] { 0L, 1L }, new[] { db.Count(count, "DEL1"), db.Count(count, "DEL2") });
             }
+
+            db.Scalar("ALTER TABLE public.\"STAFF\" RENAME TO \"STAFF_AWAY\"");
+            try
+            {
+                Assert.Throws<OdbcException>(() => OdbcCommandExecutor.PG_ExecuteDeletePatientSP("DEL2"));
+            }
+            finally
+            {
+                db.Scalar("ALTER TABLE public.\"STAFF_AWAY\" RENAME TO \"STAFF\"");
+            }
         }
 
         [Fact]
@@ -153,6 +163,9 @@ namespace Evmeria.Tests
 
             Assert.Equal(2, db.Count("SELECT COUNT(*) FROM public.\"REGISTRATION_HISTORY\" WHERE \"RH_KEY\" = ?", "EXT1"));
             Assert.Equal(18, db.Count(CountIndexes, "IX\\_%"));
+
+            Assert.Throws<ArgumentNullException>(() => new ExternalTableLoader { Tables = "EXT_NOT_CONFIGURED" }.Load());
+            Assert.Equal(18, db.Count(CountIndexes, "IX\\_%"));
         }
 
         [Fact]
@@ -160,6 +173,7 @@ namespace Evmeria.Tests
         {
             Assert.Throws<OdbcException>(() => OdbcCommandExecutor.ExecuteNonQuery("INSERT INTO public.\"MISSING\" VALUES (1)"));
             Assert.False(OdbcCommandExecutor.ExecuteBlock("INSERT INTO public.\"MISSING\" VALUES (1);"));
+            Assert.False(OdbcCommandExecutor.ExecuteBlock(new[] { Insert("STAFF", "key", "FAIL1"), "INSERT INTO public.\"MISSING\" VALUES (1)" }));
             Assert.False(OdbcCommandExecutor.PGExecuteBlock(new[] { "('1')," }, "INSERT INTO public.\"MISSING\" (\"KEY\") VALUES "));
 
             Assert.Throws<OdbcException>(() => OdbcCommandExecutor.ExecuteMultipleNonQuery(new[]

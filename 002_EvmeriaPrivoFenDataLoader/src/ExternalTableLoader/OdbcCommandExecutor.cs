@@ -105,7 +105,7 @@ namespace Evmeria.PrivoFen.Data.Loader.ExternalTableLoader
             }
         }
 
-        public static void ExecuteBlock(IEnumerable<String> sqlstatements)
+        public static bool ExecuteBlock(IEnumerable<String> sqlstatements)
         {
             try
             {
@@ -120,7 +120,7 @@ namespace Evmeria.PrivoFen.Data.Loader.ExternalTableLoader
                     }
                     block.Append(aSql);
                 }
-                ExecuteBlock(block.ToString());
+                return ExecuteBlock(block.ToString());
             }
             catch (Exception ex)
             {
@@ -395,8 +395,8 @@ namespace Evmeria.PrivoFen.Data.Loader.ExternalTableLoader
                     Command.Parameters.AddWithValue("@PATID", patID ?? string.Empty);
                     Command.ExecuteNonQuery();
                     // PATIENT is deleted last, after the tables keyed by the same id. On any error
-                    // the exception is logged and swallowed, and deletes already run are not
-                    // undone by this method.
+                    // the exception is logged and thrown to the caller, and deletes already run
+                    // are not undone by this method.
                     delStmt = String.Format("DELETE FROM public.\"PATIENT\" where \"KEY\" = ?;");
                     Command = new OdbcCommand(delStmt, Connection);
                     Command.Parameters.AddWithValue("@PATID", patID ?? string.Empty);
@@ -406,6 +406,7 @@ namespace Evmeria.PrivoFen.Data.Loader.ExternalTableLoader
             catch (Exception ex)
             {
                 Logger.LogError("OdbcCommandExecutor", "Exception when executing procedure  : " + ex.Message);
+                throw ex;
             }
             finally
             {
