@@ -10,15 +10,15 @@ namespace Evmeria.API.ACS
     {
         public byte[] GetNextFile(string practiceCode, string secret)
         {
-            bool hasErrored = false;
+            bool succeeded = false;
 
             byte[] result = null;
             Exception exception = null;
 
             // Repeats until a request returns without throwing; each failure sleeps 60 seconds, so
-            // an unreachable service blocks the caller indefinitely. Setting hasErrored ends the
+            // an unreachable service blocks the caller indefinitely. Setting succeeded ends the
             // loop.
-            while (!hasErrored)
+            while (!succeeded)
             {
                 try
                 {
@@ -36,7 +36,7 @@ namespace Evmeria.API.ACS
                         throw;
                     }
 
-                    hasErrored = true;
+                    succeeded = true;
                 }
                 catch (Exception ex)
                 {
@@ -63,10 +63,10 @@ namespace Evmeria.API.ACS
         /// </summary>
         public bool ReportSuccess(string practiceCode, string secret, string file)
         {
-            bool hasErrored = false;
+            bool succeeded = false;
 
             bool result = false;
-            while (!hasErrored)
+            while (!succeeded)
             {
 
                 var client = new ACSDataServiceClient();
@@ -81,7 +81,7 @@ namespace Evmeria.API.ACS
                     throw;
                 }
 
-                hasErrored = true;
+                succeeded = true;
             }
 
             return result;
@@ -92,10 +92,10 @@ namespace Evmeria.API.ACS
         /// </summary>
         public bool ReportFailure(string practiceCode, string secret, string file)
         {
-            bool hasErrored = false;
+            bool succeeded = false;
 
             bool result = false;
-            while (!hasErrored)
+            while (!succeeded)
             {
                 var client = new ACSDataServiceClient();
                 try
