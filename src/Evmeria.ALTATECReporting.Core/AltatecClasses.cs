@@ -23,7 +23,7 @@ namespace Evmeria.ALTATECReporting.Core
         /// One client instance serves every method and every calling thread. It is created when the
         /// class is first used.
         /// </summary>
-        private static ALTATECReporting.ALTATECReportingSoapClient m_listener = new ALTATECReporting.ALTATECReportingSoapClient();
+        private static ALTATECReporting.ALTATECReportingSoapClient m_client = new ALTATECReporting.ALTATECReportingSoapClient();
 
         /// <summary>
         /// This call is not retried, and an exception from the service reaches the caller. A null
@@ -33,7 +33,7 @@ namespace Evmeria.ALTATECReporting.Core
         {
             ALTATECReporting.SerializableException srlEx = BuildSerializableException(ex);
 
-            return m_listener.LogError( srlEx, source);
+            return m_client.LogError( srlEx, source);
 
         }
 
@@ -82,7 +82,7 @@ namespace Evmeria.ALTATECReporting.Core
             {
                 try
                 {
-                    ret = m_listener.SuccessLogHeartbeat(practice);
+                    ret = m_client.SuccessLogHeartbeat(practice);
                     keeptrying = false;
                 }
                 catch (Exception x)
@@ -121,7 +121,7 @@ namespace Evmeria.ALTATECReporting.Core
             {
                 try
                 {
-                    ret = m_listener.GetAccessDetails(practice);
+                    ret = m_client.GetAccessDetails(practice);
                     keeptrying = false;
                 }
                 catch (Exception x)
@@ -154,7 +154,7 @@ namespace Evmeria.ALTATECReporting.Core
             {
                 try
                 {
-                    ret = m_listener.GetAccessDetails2(practice);
+                    ret = m_client.GetAccessDetails2(practice);
                     keeptrying = false;
                 }
                 catch (Exception x)
@@ -187,7 +187,7 @@ namespace Evmeria.ALTATECReporting.Core
             {
                 try
                 {
-                    m_listener.LogSuccessfulRun(practice, logInfo);
+                    m_client.LogSuccessfulRun(practice, logInfo);
                     keeptrying = false;
                 }
                 catch (Exception x)
@@ -220,7 +220,7 @@ namespace Evmeria.ALTATECReporting.Core
             {
                 try
                 {
-                    m_listener.LogDriveStatistics(practiceCode, driveLetter, totalSize, freeSpace, usedSpace, letoGdbSize);
+                    m_client.LogDriveStatistics(practiceCode, driveLetter, totalSize, freeSpace, usedSpace, letoGdbSize);
                     keeptrying = false;
                 }
                 catch (Exception x)
@@ -249,7 +249,7 @@ namespace Evmeria.ALTATECReporting.Core
             {
                 try
                 {
-                    m_listener.LogPatientCount(practiceCode, patientCount);
+                    m_client.LogPatientCount(practiceCode, patientCount);
                     keeptrying = false;
                 }
                 catch (Exception x)
@@ -284,7 +284,7 @@ namespace Evmeria.ALTATECReporting.Core
             {
                 try
                 {
-                    m_listener.LogEntry(practice, logInfo, message);
+                    m_client.LogEntry(practice, logInfo, message);
                     keeptrying = false;
                 }
                 catch (Exception x)
@@ -318,7 +318,7 @@ namespace Evmeria.ALTATECReporting.Core
             {
                 try
                 {
-                    ret = m_listener.GetLastSuccessfulRunDate(practice);
+                    ret = m_client.GetLastSuccessfulRunDate(practice);
                     keeptrying = false;
                 }
                 catch (Exception x)
@@ -353,7 +353,7 @@ namespace Evmeria.ALTATECReporting.Core
             {
                 try
                 {
-                    ret = m_listener.GetPollInterval(practice);
+                    ret = m_client.GetPollInterval(practice);
                     keeptrying = false;
                 }
                 catch (Exception x)
@@ -389,7 +389,7 @@ namespace Evmeria.ALTATECReporting.Core
             {
                 try
                 {
-                    ret = m_listener.GetApiTimeout(practice);
+                    ret = m_client.GetApiTimeout(practice);
                     keeptrying = false;
                 }
                 catch (Exception x)
@@ -422,7 +422,7 @@ namespace Evmeria.ALTATECReporting.Core
             {
                 try
                 {
-                    ret = m_listener.GetRunWindow(practice);
+                    ret = m_client.GetRunWindow(practice);
                     keeptrying = false;
                 }
                 catch (Exception x)
@@ -456,7 +456,7 @@ namespace Evmeria.ALTATECReporting.Core
             {
                 try
                 {
-                    ret = m_listener.SetupSite( practiceCode,  cdbNumber,  apiTimeout,  pollInterval,  userId,  password,  windowStartTime,  windowFinishTime,
+                    ret = m_client.SetupSite( practiceCode,  cdbNumber,  apiTimeout,  pollInterval,  userId,  password,  windowStartTime,  windowFinishTime,
                                                 retryAttmepts,  retryDelay,  clinicalSystem,  appointmentMonths,  uci,  vol,  productId ,  ip);
                     keeptrying = false;
 
@@ -501,7 +501,7 @@ namespace Evmeria.ALTATECReporting.Core
             {
                 try
                 {
-                   ret = m_listener.CheckSiteExists(practice);
+                   ret = m_client.CheckSiteExists(practice);
                     keeptrying = false;
                 }
                 catch (Exception x)
@@ -538,7 +538,7 @@ namespace Evmeria.ALTATECReporting.Core
             {
                 try
                 {
-                    ret = m_listener.CreateSite( practice, secret);
+                    ret = m_client.CreateSite( practice, secret);
                     keeptrying = false;
                 }
                 catch (Exception x)
@@ -576,7 +576,7 @@ namespace Evmeria.ALTATECReporting.Core
             {
                 try
                 {
-                   ret = m_listener.GetPracticeCode(prac, secret);
+                   ret = m_client.GetPracticeCode(prac, secret);
                     keeptrying = false;
                 }
                 catch (Exception x)
@@ -612,7 +612,7 @@ namespace Evmeria.ALTATECReporting.Core
              {
                  try
                  {
-                     ret = m_listener.GetAppointmentRequirements(prac);
+                     ret = m_client.GetAppointmentRequirements(prac);
                      keeptrying = false;
                  }
                  catch (Exception x)
