@@ -12,7 +12,7 @@ namespace Evmeria.Tests
 
         private static ServiceHost Host()
         {
-            return Stands.HostAcs("data/acs", Secret);
+            return StandIns.HostAcs("data/acs", Secret);
         }
 
         [Fact]

@@ -15,7 +15,7 @@ namespace Evmeria.Tests
 
         public ReportingHost()
         {
-            Host = Stands.HostReporting(Service);
+            Host = StandIns.HostReporting(Service);
         }
 
         public void Dispose()
@@ -110,7 +110,7 @@ namespace Evmeria.Tests
             }
             finally
             {
-                host.Host = Stands.HostReporting(host.Service);
+                host.Host = StandIns.HostReporting(host.Service);
             }
         }
     }

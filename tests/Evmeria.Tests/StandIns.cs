@@ -9,7 +9,7 @@ using Evmeria.Stubs;
 namespace Evmeria.Tests
 {
     /// <summary>Hosts a stand-in in-process on the address that the tests' App.config gives its client.</summary>
-    public static class Stands
+    public static class StandIns
     {
         public static string Address(string contract)
         {
