@@ -31,9 +31,7 @@ namespace Evmeria.ALTATECReporting.Core
         /// </summary>
         public static bool LogError(Exception ex, object source)
         {
-            ALTATECReporting.SerializableException srlEx = BuildSerializableException(ex);
-
-            return m_client.LogError( srlEx, source);
+            return m_client.LogError(BuildSerializableException(ex), source);
 
         }
 

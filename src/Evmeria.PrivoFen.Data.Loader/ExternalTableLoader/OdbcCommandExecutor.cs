@@ -143,8 +143,7 @@ namespace Evmeria.PrivoFen.Data.Loader.ExternalTableLoader
                 block.Append(insertFields);
                 foreach (string sql in sqlstatements)
                 {
-                    string aSql = sql;
-                    block.Append(aSql);
+                    block.Append(sql);
                 }
                 // If insertFields and all statements are empty, Remove(-1, 1) throws, so false is
                 // returned. Any other exception also returns false.
